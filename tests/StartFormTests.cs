@@ -14,16 +14,16 @@ namespace CME_online.Tests
         [Fact]
         public void loadQuotesShowsTheStandInsQuotes()
         {
-            string stubs = AppDomain.CurrentDomain.BaseDirectory;
-            while (!Directory.Exists(Path.Combine(stubs, "stubs")))
-                stubs = Path.GetDirectoryName(stubs);
+            string root = AppDomain.CurrentDomain.BaseDirectory;
+            while (!Directory.Exists(Path.Combine(root, "stubs")))
+                root = Path.GetDirectoryName(root);
             TcpListener free = new TcpListener(IPAddress.Loopback, 0);
             free.Start();
             int port = ((IPEndPoint)free.LocalEndpoint).Port;
             free.Stop();
             ProcessStartInfo start = new ProcessStartInfo("python3", "stubs/quote_server.py " + port)
             {
-                WorkingDirectory = stubs, UseShellExecute = false, RedirectStandardOutput = true
+                WorkingDirectory = root, UseShellExecute = false, RedirectStandardOutput = true
             };
             using (Process server = Process.Start(start))
             {
