@@ -6,8 +6,7 @@ namespace CME_online {
             int position = content.IndexOf(":");
             // Skips the colon and one following character; with no colon, IndexOf gives -1 and the
             // text from index 1 is returned.
-            string text = content.Substring(position + 2).Trim();
-            return text;
+            return content.Substring(position + 2).Trim();
         }
 
         public static string volumeC(string content, string contract) {
@@ -16,16 +15,14 @@ namespace CME_online {
             // The +6 skips contract plus " C" only when contract is 4 characters long; the next 4
             // characters are read as the strike.
             StartForm.strikeC = content.Substring(position1 + 6, 4).Trim();
-            string text = content.Substring(position2 + 2).Trim();
-            return text;
+            return content.Substring(position2 + 2).Trim();
         }
 
         public static string volumeP(string content, string contract) {
             int position1 = content.IndexOf(contract + " P");
             int position2 = content.IndexOf(":");
             StartForm.strikeP = content.Substring(position1 + 6, 4).Trim();
-            string text = content.Substring(position2 + 2).Trim();
-            return text;
+            return content.Substring(position2 + 2).Trim();
         }
 
         public static string volumeSettlC(string content, string contract) {
@@ -43,8 +40,7 @@ namespace CME_online {
             int position1 = contentTemp.IndexOf(contract + " C");
             int position2 = contentTemp.IndexOf(":");
             StartForm.strikeC = contentTemp.Substring(position1 + 6, 4).Trim();
-            string text = contentTemp.Substring(position2 + 2).Trim();
-            return text;
+            return contentTemp.Substring(position2 + 2).Trim();
         }
 
         public static string volumeSettlP(string content, string contract) {
@@ -58,8 +54,7 @@ namespace CME_online {
             int position1 = contentTemp.IndexOf(contract + " P");
             int position2 = contentTemp.IndexOf(":");
             StartForm.strikeP = contentTemp.Substring(position1 + 6, 4).Trim();
-            string text = contentTemp.Substring(position2 + 2).Trim();
-            return text;
+            return contentTemp.Substring(position2 + 2).Trim();
         }
 
         public static string xmlParser(string content) {
@@ -69,8 +64,7 @@ namespace CME_online {
             string text = content.Substring(0, position1 + 22).Trim();
             content = content.Replace(text, "");
             int position2 = content.IndexOf("</return_back_contracts");
-            text = content.Substring(0, position2).Trim();
-            return text;
+            return content.Substring(0, position2).Trim();
         }
     }
 }
