@@ -33,9 +33,9 @@ namespace CME_online {
 
             // The 18 characters from "settle" are removed so the later colon and strike searches
             // run on the line without the settlement text.
-            string temp = content.Substring(position0, 18).Trim();
+            string settleText = content.Substring(position0, 18).Trim();
 
-            string contentTemp = content.Replace(temp, "").Trim();
+            string contentTemp = content.Replace(settleText, "").Trim();
 
             int position1 = contentTemp.IndexOf(contract + " C");
             int position2 = contentTemp.IndexOf(":");
@@ -47,9 +47,9 @@ namespace CME_online {
             int position0 = content.IndexOf("settle");
             StartForm.settlP = content.Substring(position0 + 9, 6).Trim();
 
-            string temp = content.Substring(position0, 18).Trim();
+            string settleText = content.Substring(position0, 18).Trim();
 
-            string contentTemp = content.Replace(temp, "").Trim();
+            string contentTemp = content.Replace(settleText, "").Trim();
             
             int position1 = contentTemp.IndexOf(contract + " P");
             int position2 = contentTemp.IndexOf(":");
